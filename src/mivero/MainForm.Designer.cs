@@ -88,8 +88,10 @@ namespace WebDeveloperTool
             // notifyIconWDT
             // 
             this.notifyIconWDT.BalloonTipIcon = System.Windows.Forms.ToolTipIcon.Info;
+            this.notifyIconWDT.ContextMenuStrip = this.contextMenuStripTaskbar;
             this.notifyIconWDT.Icon = ((System.Drawing.Icon)(resources.GetObject("notifyIconWDT.Icon")));
             this.notifyIconWDT.Text = "Web Developer Tools is Running";
+            this.notifyIconWDT.Visible = true;
             // 
             // contextMenuStripTaskbar
             // 
@@ -129,6 +131,7 @@ namespace WebDeveloperTool
             this.startToolStripMenuItemApacheAction.Name = "startToolStripMenuItemApacheAction";
             this.startToolStripMenuItemApacheAction.Size = new System.Drawing.Size(98, 22);
             this.startToolStripMenuItemApacheAction.Text = "&Start";
+            this.startToolStripMenuItemApacheAction.Click += new System.EventHandler(this.pictureBoxActionApache_Click);
             // 
             // startBothToolStripMenuItem
             // 
@@ -143,6 +146,7 @@ namespace WebDeveloperTool
             this.startToolStripMenuItem2.Name = "startToolStripMenuItem2";
             this.startToolStripMenuItem2.Size = new System.Drawing.Size(98, 22);
             this.startToolStripMenuItem2.Text = "&Start";
+            this.startToolStripMenuItem2.Click += new System.EventHandler(this.startToolStripMenuItem_Click);
             // 
             // labelApache
             // 

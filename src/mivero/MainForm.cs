@@ -213,7 +213,7 @@ namespace WebDeveloperTool
 
             if (windowsServiceStatus("Apache2.4") == "Running" && windowsServiceStatus(mysqlservicename) == "Running")
             {
-                statusStripMain.Text = "Apache and MySQL are Running";
+                toolStripStatusLabelStatus.Text = "Apache and MySQL are Running";
             }
 
 
@@ -713,14 +713,14 @@ namespace WebDeveloperTool
 
         private void startToolStripMenuItemMySQLAction_Click(object sender, EventArgs e)
         {
-            if (startMySQLToolStripMenuItem.Text == "Start")
+            if (startToolStripMenuItemMySQLAction.Text == "Start")
             {
                 actionMySQL("start");
                 Thread.Sleep(5000);
                 mysqlStatus = windowsServiceStatus(mysqlservicename);
                 toolStripStatusLabelStatus.Text = "MySQL has Started";
             }
-            else if (startMySQLToolStripMenuItem.Text == "Stop")
+            else if (startToolStripMenuItemMySQLAction.Text == "Stop")
             {
                 actionMySQL("stop");
                 Thread.Sleep(5000);

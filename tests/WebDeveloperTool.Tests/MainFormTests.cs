@@ -40,6 +40,15 @@ namespace WebDeveloperTool.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<PictureBox>(pictureBox), new object[] { EventArgs.Empty });
         }
 
+        // Opens the tray icon's menu, as a click on the icon does, and clicks one of its items
+        void ClickTray(string menuItem)
+        {
+            ContextMenuStrip tray = Get<NotifyIcon>("notifyIconWDT").ContextMenuStrip;
+            tray.Show();
+            tray.Close();
+            Get<ToolStripMenuItem>(menuItem).PerformClick();
+        }
+
         string Status()
         {
             return Get<ToolStripStatusLabel>("toolStripStatusLabelStatus").Text;
@@ -60,6 +69,7 @@ namespace WebDeveloperTool.Tests
 
             Assert.Equal(0, Service("Apache2.4", "status"));
             Assert.Equal(0, Service("MySQL", "status"));
+            Assert.Equal("Apache and MySQL are Running", Status());
             string apacheVersion = Get<Label>("labelApache").Text.Substring("Apache ".Length);
             string mysqlVersion = Get<Label>("labelMySQL").Text.Substring("MySQL ".Length).Split(' ')[0];
             Assert.NotEmpty(apacheVersion);
@@ -127,6 +137,48 @@ namespace WebDeveloperTool.Tests
             Service("Apache2.4", "stop");
             Click("pictureBoxCheckStatusApache");
             Assert.Equal("Apache is Stopped", Status());
+        }
+
+        [Fact]
+        public void TrayMySQLActionStopsAndStartsMySQL()
+        {
+            Service("MySQL", "start");
+            form = new MainForm();
+
+            ClickTray("startToolStripMenuItemMySQLAction");
+            Assert.NotEqual(0, Service("MySQL", "status"));
+            Assert.Equal("MySQL has Stopped", Status());
+
+            ClickTray("startToolStripMenuItemMySQLAction");
+            Assert.Equal(0, Service("MySQL", "status"));
+            Assert.Equal("MySQL has Started", Status());
+        }
+
+        [Fact]
+        public void TrayApacheActionStopsAndStartsApache()
+        {
+            Service("Apache2.4", "start");
+            form = new MainForm();
+
+            ClickTray("startToolStripMenuItemApacheAction");
+            Assert.NotEqual(0, Service("Apache2.4", "status"));
+            Assert.Equal("Apache was Stopped", Status());
+
+            ClickTray("startToolStripMenuItemApacheAction");
+            Assert.Equal(0, Service("Apache2.4", "status"));
+            Assert.Equal("Apache has Started", Status());
+        }
+
+        [Fact]
+        public void TrayBothStartStartsBoth()
+        {
+            form = new MainForm();
+            Service("Apache2.4", "stop");
+            Service("MySQL", "stop");
+
+            ClickTray("startToolStripMenuItem2");
+            Assert.Equal(0, Service("Apache2.4", "status"));
+            Assert.Equal(0, Service("MySQL", "status"));
         }
     }
 }
