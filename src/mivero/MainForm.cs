@@ -527,7 +527,14 @@ namespace WebDeveloperTool
 
         private void openMySQLFolder()
         {
-            Process.Start(mysqlDirectory);
+            if (Directory.Exists(mysqlDirectory))
+            {
+                Process.Start(mysqlDirectory);
+            }
+            else
+            {
+                MessageBox.Show("The set MySQL folder does not exist. Please fix it using the \"Settings\" menu item.");
+            }
         }
 
         private void openApacheFolder()

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace WebDeveloperTool.Tests
 {
-    // The service jobs of MainForm, run against the services' stand-in scripts, one test at a time
+    // The jobs of MainForm, run against the services' stand-in scripts, one test at a time
     public class MainFormTests : IDisposable
     {
         MainForm form;
@@ -35,9 +35,9 @@ namespace WebDeveloperTool.Tests
             return (T)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
-        void Click(string pictureBox)
+        void Click(string control)
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<PictureBox>(pictureBox), new object[] { EventArgs.Empty });
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Control>(control), new object[] { EventArgs.Empty });
         }
 
         // Opens the tray icon's menu, as a click on the icon does, and clicks one of its items
@@ -179,6 +179,28 @@ namespace WebDeveloperTool.Tests
             ClickTray("startToolStripMenuItem2");
             Assert.Equal(0, Service("Apache2.4", "status"));
             Assert.Equal(0, Service("MySQL", "status"));
+        }
+
+        [Fact]
+        public void MySQLButtonTellsWhenTheMySQLFolderIsMissing()
+        {
+            form = new MainForm();
+            typeof(MainForm).GetField("mysqlDirectory", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, Path.Combine(Path.GetTempPath(), "missing"));
+            Form message = null;
+            Timer closeMessage = new Timer { Interval = 100 };
+            closeMessage.Tick += (sender, e) =>
+            {
+                message = Application.OpenForms[Application.OpenForms.Count - 1];
+                if (message != form)
+                {
+                    message.Close();
+                }
+            };
+            closeMessage.Start();
+
+            Click("buttonMySQL");
+            closeMessage.Stop();
+            Assert.NotSame(form, message);
         }
     }
 }
