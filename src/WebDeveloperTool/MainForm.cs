@@ -29,12 +29,12 @@ namespace WebDeveloperTool
 
             }
 
-            ServiceController sc = (from s in ServiceController.GetServices()
-                                    where s.ServiceName == "Apache2.4"
-                                    select s).FirstOrDefault();
+            ServiceController apacheService = (from s in ServiceController.GetServices()
+                                               where s.ServiceName == "Apache2.4"
+                                               select s).FirstOrDefault();
 
 
-            if (sc == null)
+            if (apacheService == null)
             {
                 MessageBox.Show("This application requires MySQL and Apache 2.4 or later installed as Windows services.\n\nThis application must now exit.");
                 Application.Exit();
@@ -42,13 +42,13 @@ namespace WebDeveloperTool
 
             }
 
-            if (sc.Status != ServiceControllerStatus.Paused &&
-                sc.Status != ServiceControllerStatus.Running &&
-                sc.Status != ServiceControllerStatus.PausePending &&
-                sc.Status != ServiceControllerStatus.StartPending &&
-                sc.Status != ServiceControllerStatus.Stopped &&
-                sc.Status != ServiceControllerStatus.StopPending &&
-                sc.Status != ServiceControllerStatus.ContinuePending)
+            if (apacheService.Status != ServiceControllerStatus.Paused &&
+                apacheService.Status != ServiceControllerStatus.Running &&
+                apacheService.Status != ServiceControllerStatus.PausePending &&
+                apacheService.Status != ServiceControllerStatus.StartPending &&
+                apacheService.Status != ServiceControllerStatus.Stopped &&
+                apacheService.Status != ServiceControllerStatus.StopPending &&
+                apacheService.Status != ServiceControllerStatus.ContinuePending)
             {
 
                 MessageBox.Show("The Apache service is installed but disabled.\n\nPlease run 'services.msc' from the start menu and enable it.");
@@ -58,16 +58,16 @@ namespace WebDeveloperTool
             }
 
 
-            ServiceController sc2 = (from s in ServiceController.GetServices()
-                                     where s.ServiceName == "MySQL"
-                                     select s).FirstOrDefault();
+            ServiceController mysqlService = (from s in ServiceController.GetServices()
+                                              where s.ServiceName == "MySQL"
+                                              select s).FirstOrDefault();
 
 
-            ServiceController sc3 = (from s in ServiceController.GetServices()
-                                     where s.ServiceName == "MySQL55"
-                                     select s).FirstOrDefault();
+            ServiceController mysql55Service = (from s in ServiceController.GetServices()
+                                                where s.ServiceName == "MySQL55"
+                                                select s).FirstOrDefault();
 
-            if (sc2 == null && sc3 == null)
+            if (mysqlService == null && mysql55Service == null)
             {
                 MessageBox.Show("This application requires MySQL and Apache 2.4 or later installed as Windows services.\n\nThis application must now exit.");
                 Application.Exit();
@@ -76,22 +76,22 @@ namespace WebDeveloperTool
             }
             else//for some cases, the service name will be mysql55
             {
-                if (sc3 != null)
+                if (mysql55Service != null)
                 {
                     mysqlservicename = "mysql55";
-                    sc2 = sc3;
+                    mysqlService = mysql55Service;
 
                 }
 
             }
 
-            if (sc2.Status != ServiceControllerStatus.Paused &&
-                    sc2.Status != ServiceControllerStatus.Running &&
-                    sc2.Status != ServiceControllerStatus.PausePending &&
-                    sc2.Status != ServiceControllerStatus.StartPending &&
-                    sc2.Status != ServiceControllerStatus.Stopped &&
-                    sc2.Status != ServiceControllerStatus.StopPending &&
-                    sc2.Status != ServiceControllerStatus.ContinuePending)
+            if (mysqlService.Status != ServiceControllerStatus.Paused &&
+                    mysqlService.Status != ServiceControllerStatus.Running &&
+                    mysqlService.Status != ServiceControllerStatus.PausePending &&
+                    mysqlService.Status != ServiceControllerStatus.StartPending &&
+                    mysqlService.Status != ServiceControllerStatus.Stopped &&
+                    mysqlService.Status != ServiceControllerStatus.StopPending &&
+                    mysqlService.Status != ServiceControllerStatus.ContinuePending)
             {
 
                 MessageBox.Show("The MySQL service is installed but disabled.\n\nPlease run 'services.msc' from the start menu and enable it.");
@@ -358,8 +358,8 @@ namespace WebDeveloperTool
         {
 
 
-            ServiceController service2 = new ServiceController(serviceName);
-            switch (service2.Status)
+            ServiceController service = new ServiceController(serviceName);
+            switch (service.Status)
             {
                 case ServiceControllerStatus.Running:
 
@@ -464,20 +464,20 @@ namespace WebDeveloperTool
 
 
             Process = Process.Start(ProcessInfo);
-            string startmysql;
+            string mysqlCommand;
 
             switch (action)
             {
                 case "start":
-                    startmysql = "net start " + mysqlservicename;
-                    Process.StandardInput.WriteLine(startmysql);
+                    mysqlCommand = "net start " + mysqlservicename;
+                    Process.StandardInput.WriteLine(mysqlCommand);
                     Process.StandardInput.Close();
                     windowsServiceStatus(mysqlservicename);
                     mysqlStatus = windowsServiceStatus(mysqlservicename);
                     break;
                 case "stop":
-                    startmysql = "net stop " + mysqlservicename;
-                    Process.StandardInput.WriteLine(startmysql);
+                    mysqlCommand = "net stop " + mysqlservicename;
+                    Process.StandardInput.WriteLine(mysqlCommand);
                     Process.StandardInput.Close();
                     windowsServiceStatus(mysqlservicename);
                     mysqlStatus = windowsServiceStatus(mysqlservicename);
@@ -503,20 +503,20 @@ namespace WebDeveloperTool
 
 
             Process = Process.Start(ProcessInfo);
-            string startapache;
+            string apacheCommand;
 
             switch (action)
             {
                 case "start":
-                    startapache = "net start apache2.4";
-                    Process.StandardInput.WriteLine(startapache);
+                    apacheCommand = "net start apache2.4";
+                    Process.StandardInput.WriteLine(apacheCommand);
                     Process.StandardInput.Close();
                     windowsServiceStatus("Apache2.4");
                     apacheStatus = windowsServiceStatus("Apache2.4");
                     break;
                 case "stop":
-                    startapache = "net stop apache2.4";
-                    Process.StandardInput.WriteLine(startapache);
+                    apacheCommand = "net stop apache2.4";
+                    Process.StandardInput.WriteLine(apacheCommand);
                     Process.StandardInput.Close();
                     windowsServiceStatus("Apache2.4");
                     apacheStatus = windowsServiceStatus("Apache2.4");
